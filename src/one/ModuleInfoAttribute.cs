@@ -1,0 +1,6 @@
+namespace one
+{
+    public class ModuleInfoAttribute : System.Attribute
+    {
+    }
+}
