@@ -34,7 +34,7 @@ namespace one
             PABCSystem.PABCSystem.Read(ref First);
             PABCSystem.PABCSystem.Read(ref Second);
             // Вывожу НОД
-            PABCSystem.PABCSystem.Writeln((object)Gcd(First, Second));
+            PABCSystem.PABCSystem.Writeln(Gcd(First, Second));
             //Вывожу сами переменные
             Array.Resize(ref OutputBuffer, 3);
             OutputBuffer[0] = First;
