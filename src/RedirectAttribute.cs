@@ -1,11 +1,11 @@
 public class RedirectAttribute : System.Attribute
 {
-    public string TargetName;
+    public string UnitNames;
     public int count;
 
-    public RedirectAttribute(int count, string targetName)
+    public RedirectAttribute(int count, string unitNames)
     {
         this.count = count;
-        TargetName = targetName;
+        UnitNames = unitNames;
     }
 }
