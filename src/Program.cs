@@ -8,8 +8,8 @@ namespace HOD
             one.GcdCalculator.Initialize();
             one.GcdCalculator.Shutdown();
             one.GcdCalculator.RunInteractive();
-        /// Гарантирует выполнение finalization секций всех модулей
-        PABCSystem.PABCSystem.__FinalizeModule__();
+            // Гарантирует выполнение finalization секций всех модулей
+            PABCSystem.PABCSystem.__FinalizeModule__();
         }
     }
 }
